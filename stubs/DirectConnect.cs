@@ -1,0 +1,2 @@
+// Stand-in for an outside package's namespaces.
+namespace ModelingEvolution.DirectConnect.Client;
